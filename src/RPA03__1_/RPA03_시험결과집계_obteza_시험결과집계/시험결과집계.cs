@@ -1,0 +1,4 @@
+namespace RPA03_시험결과집계_obteza {
+    public class 시험결과집계 : System.Activities.Activity {
+    }
+}

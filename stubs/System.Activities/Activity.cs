@@ -1,0 +1,5 @@
+// Stand-in for Windows Workflow Foundation (System.Activities), which does not run here.
+namespace System.Activities {
+    public abstract class Activity {
+    }
+}
